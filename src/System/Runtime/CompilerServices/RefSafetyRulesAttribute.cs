@@ -7,6 +7,8 @@ namespace System.Runtime.CompilerServices
     AllowMultiple = false, Inherited = false)]
     internal sealed partial class RefSafetyRulesAttribute : global::System.Attribute
     {
+        public readonly int Version;
+
         /// <summary>
         /// Limited to one use per module, so the value applies to the whole module.
         /// </summary>
