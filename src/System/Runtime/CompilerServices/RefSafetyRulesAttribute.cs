@@ -12,9 +12,9 @@ namespace System.Runtime.CompilerServices
         /// <summary>
         /// Limited to one use per module, so the value applies to the whole module.
         /// </summary>
-        public RefSafetyRulesAttribute(int c)
+        public RefSafetyRulesAttribute(int version)
         {
-            Version = c;
+            Version = version;
         }
     }
 }
